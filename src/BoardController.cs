@@ -20,8 +20,9 @@ namespace Root
                 Debug.LogWarning("关卡数据未配置");
                 return;
             }
-            Camera.main.orthographicSize = levelInfo.cameraSize;
-            Camera.main.transform.position = levelInfo.cameraPosition;
+            Camera camera = Camera.main;
+            camera.orthographicSize = levelInfo.cameraSize;
+            camera.transform.position = levelInfo.cameraPosition;
             for (int x = 0; x < levelInfo.board.GetLength(0); x++)
             {
                 for (int y = 0; y < levelInfo.board.GetLength(1); y++)

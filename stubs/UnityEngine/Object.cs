@@ -2,6 +2,7 @@
 // Its world is static: one list of live objects, which SceneManager.LoadScene empties and Host
 // runs frames over.
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -27,7 +28,7 @@ namespace UnityEngine
             foreach (GameObject gameObject in GameObject.live)
             {
                 if (gameObject.activeSelf)
-                    found.AddRange(gameObject.components.FindAll(c => c is T).ConvertAll(c => (T)c));
+                    found.AddRange(gameObject.components.OfType<T>());
             }
             return found.ToArray();
         }

@@ -455,7 +455,7 @@ namespace Root
                                 Enemy enemy = new Enemy();
                                 enemy.AddMove(new Vector2(4, 3), new Vector2(4, 2), 5);
                                 enemy.AddMove(new Vector2(4, 2), new Vector2(4, 1), 10);
-                                enemy.AddMove(new Vector2(4, 2), new Vector2(3, 2), 15);
+                                enemy.AddMove(new Vector2(4, 1), new Vector2(3, 2), 15);
                                 levelInfo.enemys.Add(enemy);
                             }
                             {

@@ -17,6 +17,11 @@ public class LevelTests
         Assert.Same(level4, LevelInfo.InitData(4));
         Assert.Null(LevelInfo.InitData(8));
         Assert.Null(LevelInfo.InitData(-1));
+        // Each enemy's move starts where its last one ended.
+        for (int i = 0; i < LevelInfo.LevelCount; i++)
+            foreach (Enemy enemy in LevelInfo.InitData(i).enemys)
+                for (int m = 1; m < enemy.moves.Count; m++)
+                    Assert.Equal(enemy.moves[m - 1].to, enemy.moves[m].from);
     }
 
     [Fact]

@@ -32,7 +32,9 @@ namespace Root
             // Needs a GameObject named "UIClick" with an AudioSource in the loaded scene; without
             // it this line throws.
             audioSource1 = GameObject.Find("UIClick").GetComponent<AudioSource>();
-            // Runs on every scene load, so LoadLevel has to ignore scenes other than "Board".
+            // Runs on every scene load, so LoadLevel has to ignore scenes other than "Board". It is
+            // static and taken off first, so the menu's later instances leave it added only once.
+            SceneManager.sceneLoaded -= LoadLevel;
             SceneManager.sceneLoaded += LoadLevel;
         }
         void Start()
@@ -60,7 +62,7 @@ namespace Root
             SceneManager.LoadScene("Board");
         }
 
-        private void LoadLevel(Scene loaded, LoadSceneMode mode)
+        private static void LoadLevel(Scene loaded, LoadSceneMode mode)
         {
             if (loaded.name != "Board")
             {

@@ -42,6 +42,11 @@ public class MenuTests
         Assert.Equal(37, sprites.Count(s => s.sprite.name.StartsWith("cell_")));
         SpriteRenderer enemy = Assert.Single(sprites, s => s.sprite.name == "enemy");
         Assert.Equal(LevelInfo.InitData(4).zeropos + new Vector3(3, 0, 0) * 1.5f, enemy.transform.position);
+
+        // Back in the menu, its new UIController lays the next level out once.
+        SceneManager.LoadScene("Menu");
+        GameObject.Find("Menu").GetComponent<UIController>().EnterLevel(0);
+        Assert.Equal(14, Object.FindObjectsOfType<SpriteRenderer>().Length);
     }
 
     [Fact]

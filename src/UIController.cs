@@ -14,7 +14,7 @@ namespace Root
         static int _levelToLoad;
         public GameObject credits;
         static UIController Instance;
-        private AudioSource audioSource1 = null;
+        private AudioSource clickSound = null;
         private void Awake()
         {
             // If an instance already exists, that earlier one is destroyed. Only the first is made
@@ -22,7 +22,7 @@ namespace Root
             if (Instance != null)
             {
                 Destroy(Instance.gameObject);
-                audioSource1 = null;
+                clickSound = null;
             }
             else
             {
@@ -31,7 +31,7 @@ namespace Root
             }
             // Needs a GameObject named "UIClick" with an AudioSource in the loaded scene; without
             // it this line throws.
-            audioSource1 = GameObject.Find("UIClick").GetComponent<AudioSource>();
+            clickSound = GameObject.Find("UIClick").GetComponent<AudioSource>();
             // Runs on every scene load, so LoadLevel has to ignore scenes other than "Board". It is
             // static and taken off first, so the menu's later instances leave it added only once.
             SceneManager.sceneLoaded -= LoadLevel;
@@ -55,7 +55,7 @@ namespace Root
                 Debug.LogWarning("关卡数据未配置");
                 return;
             }
-            audioSource1.Play();
+            clickSound.Play();
             // Must be set before LoadScene, because LoadLevel reads it once Board has loaded. It
             // is static, so it outlives the menu scene.
             _levelToLoad = levelID;
@@ -75,14 +75,14 @@ namespace Root
 
         public void GameStart()
         {
-            audioSource1.Play();
+            clickSound.Play();
             mainBg.sprite = Resources.Load<Sprite>("main_bg_1");
             levelAnimCtr.Play("play");
         }
 
         public void ExitGame()
         {
-            audioSource1.Play();
+            clickSound.Play();
             Application.Quit();
         }
         public void ShowCredits()

@@ -69,8 +69,7 @@ namespace Root
                 return;
             }
             // The Board scene must hold an object named "BoardManager" carrying a BoardController.
-            BoardController _boardController = GameObject.Find("BoardManager").GetComponent<BoardController>();
-            _boardController.LoadLevel(_levelToLoad);
+            GameObject.Find("BoardManager").GetComponent<BoardController>().LoadLevel(_levelToLoad);
         }
 
         public void GameStart()
